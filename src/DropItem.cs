@@ -18,10 +18,10 @@ public class DropItem : MonoBehaviour {
     
     public virtual void Start() {
         for (int i = 0; (i < this.itemDropSetting.Length); i = (i + 1)) {
-            // Int Range excludes 100, so rolls are 0-99 and the test below uses <=. A dropChance
-            // of 0 still drops on a roll of 0 (1 in 100); 99 or more always drops.
+            // Int Range excludes 100, so rolls are 0-99 and the test below uses <. A dropChance
+            // of 0 never drops; 100 or more always drops.
             int do_spanwn_int = UnityEngine.Random.Range(0, 100);
-            if ((do_spanwn_int <= this.itemDropSetting[i].dropChance)) {
+            if ((do_spanwn_int < this.itemDropSetting[i].dropChance)) {
                 Vector3 spawn_position = this.transform.position;
                 // Offsets only go positive, so drops land from 0 up to randomPosition along +x and
                 // +z.
