@@ -29,7 +29,6 @@ namespace UnityEngine {
     }
     
     public static class Random {
-        
         public static int Range(int min, int max) {
             return System.Random.Shared.Next(min, max);
         }
